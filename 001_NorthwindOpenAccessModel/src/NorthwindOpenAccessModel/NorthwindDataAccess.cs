@@ -1,0 +1,946 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+
+namespace NorthwindOpenAccessModel
+{
+    #region Entity NorthwindModel.Customer
+    public class Customer : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    {
+        private string _customerID;
+        private string _companyName;
+        private string _contactName;
+        private string _contactTitle;
+        private string _address;
+        private string _city;
+        private string _region;
+        private string _postalCode;
+        private string _country;
+        private string _phone;
+        private string _fax;
+        private System.Nullable<bool> _bool;
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+        [System.NonSerialized]
+        protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager = null;
+        [System.NonSerialized]
+        protected short OpenAccessEnhancedFlags = 0;
+        private static readonly int OpenAccessEnhancedSlotCount;
+
+        public virtual string CustomerID
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_customerID(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_customerID(this, value);
+            }
+        }
+
+        public virtual string CompanyName
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_companyName(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_companyName(this, value);
+            }
+        }
+
+        public virtual string ContactName
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_contactName(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_contactName(this, value);
+            }
+        }
+
+        public virtual string ContactTitle
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_contactTitle(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_contactTitle(this, value);
+            }
+        }
+
+        public virtual string Address
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_address(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_address(this, value);
+            }
+        }
+
+        public virtual string City
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_city(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_city(this, value);
+            }
+        }
+
+        public virtual string Region
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_region(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_region(this, value);
+            }
+        }
+
+        public virtual string PostalCode
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_postalCode(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_postalCode(this, value);
+            }
+        }
+
+        public virtual string Country
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_country(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_country(this, value);
+            }
+        }
+
+        public virtual string Phone
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_phone(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_phone(this, value);
+            }
+        }
+
+        public virtual string Fax
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_fax(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_fax(this, value);
+            }
+        }
+
+        public virtual System.Nullable<bool> Bool
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_bool(this);
+            }
+            set
+            {
+                OpenAccessEnhancedSet_bool(this, value);
+            }
+        }
+
+        public virtual IList<Order> Orders
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_orders(this);
+            }
+        }
+
+        public virtual IList<CustomerDemographic> CustomerDemographics
+        {
+            get
+            {
+                return OpenAccessEnhancedGet_customerDemographics(this);
+            }
+        }
+
+        private IList<Order> _orders = new List<Order>();
+        private IList<CustomerDemographic> _customerDemographics = new List<CustomerDemographic>();
+
+        public Customer()
+        {
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsPersistent()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return false;
+            return OpenAccessEnhancedStateManager.IsPersistent(this);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsTransactional()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return false;
+            return OpenAccessEnhancedStateManager.IsTransactional(this);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsNew()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return false;
+            return OpenAccessEnhancedStateManager.IsNew(this);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDirty(string fieldName)
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return false;
+            return OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool OpenAccessEnhancedIsDeleted()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return false;
+            return OpenAccessEnhancedStateManager.IsDeleted(this);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public void OpenAccessEnhancedMakeDirty(string fieldName)
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return;
+            OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return null;
+            return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return null;
+            return OpenAccessEnhancedStateManager.GetObjectId(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_address(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__0 = 0 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__0))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__0, __type__1._address);
+                }
+            }
+            return __type__1._address;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_address(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 0 + OpenAccessEnhancedInheritedFieldCount, __type__1._address, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._address = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static System.Nullable<bool> OpenAccessEnhancedGet_bool(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__1 = 1 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__1))
+                        return __manager__1.GetNullableField<bool>(__type__1, __fieldslot__1, __type__1._bool);
+                }
+            }
+            return __type__1._bool;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_bool(Customer __type__1, System.Nullable<bool> __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetNullableField<bool>(__type__1, 1 + OpenAccessEnhancedInheritedFieldCount, __type__1._bool, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._bool = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_city(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__2 = 2 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__2))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__2, __type__1._city);
+                }
+            }
+            return __type__1._city;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_city(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 2 + OpenAccessEnhancedInheritedFieldCount, __type__1._city, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._city = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_companyName(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__3 = 3 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__3))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__3, __type__1._companyName);
+                }
+            }
+            return __type__1._companyName;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_companyName(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 3 + OpenAccessEnhancedInheritedFieldCount, __type__1._companyName, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._companyName = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_contactName(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__4 = 4 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__4))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__4, __type__1._contactName);
+                }
+            }
+            return __type__1._contactName;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_contactName(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 4 + OpenAccessEnhancedInheritedFieldCount, __type__1._contactName, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._contactName = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_contactTitle(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__5 = 5 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__5))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__5, __type__1._contactTitle);
+                }
+            }
+            return __type__1._contactTitle;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_contactTitle(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 5 + OpenAccessEnhancedInheritedFieldCount, __type__1._contactTitle, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._contactTitle = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_country(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__6 = 6 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__6))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__6, __type__1._country);
+                }
+            }
+            return __type__1._country;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_country(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 6 + OpenAccessEnhancedInheritedFieldCount, __type__1._country, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._country = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static IList<CustomerDemographic> OpenAccessEnhancedGet_customerDemographics(Customer __type__1)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+            if (__manager__1 != null)
+            {
+                int __fieldslot__7 = 7 + OpenAccessEnhancedInheritedFieldCount;
+                if (!__manager__1.IsLoaded(__type__1, __fieldslot__7))
+                    return (IList<CustomerDemographic>)__manager__1.GetObjectField(__type__1, __fieldslot__7, __type__1._customerDemographics);
+            }
+            return __type__1._customerDemographics;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_customerDemographics(Customer __type__1, IList<CustomerDemographic> __assignValue__2)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+            if (__manager__1 != null)
+            {
+                __manager__1.SetObjectField(__type__1, 7 + OpenAccessEnhancedInheritedFieldCount, __type__1._customerDemographics, __assignValue__2);
+
+                return;
+            }
+
+            __type__1._customerDemographics = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_customerID(Customer __type__1)
+        {
+            return __type__1._customerID;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_customerID(Customer __type__1, string __assignValue__2)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+            if (__manager__1 != null)
+            {
+                __manager__1.SetStringField(__type__1, 8 + OpenAccessEnhancedInheritedFieldCount, __type__1._customerID, __assignValue__2);
+
+                return;
+            }
+
+            __type__1._customerID = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_fax(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__9 = 9 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__9))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__9, __type__1._fax);
+                }
+            }
+            return __type__1._fax;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_fax(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 9 + OpenAccessEnhancedInheritedFieldCount, __type__1._fax, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._fax = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static IList<Order> OpenAccessEnhancedGet_orders(Customer __type__1)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+            if (__manager__1 != null)
+            {
+                int __fieldslot__10 = 10 + OpenAccessEnhancedInheritedFieldCount;
+                if (!__manager__1.IsLoaded(__type__1, __fieldslot__10))
+                    return (IList<Order>)__manager__1.GetObjectField(__type__1, __fieldslot__10, __type__1._orders);
+            }
+            return __type__1._orders;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_orders(Customer __type__1, IList<Order> __assignValue__2)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+            if (__manager__1 != null)
+            {
+                __manager__1.SetObjectField(__type__1, 10 + OpenAccessEnhancedInheritedFieldCount, __type__1._orders, __assignValue__2);
+
+                return;
+            }
+
+            __type__1._orders = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_phone(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__11 = 11 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__11))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__11, __type__1._phone);
+                }
+            }
+            return __type__1._phone;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_phone(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 11 + OpenAccessEnhancedInheritedFieldCount, __type__1._phone, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._phone = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_postalCode(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__12 = 12 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__12))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__12, __type__1._postalCode);
+                }
+            }
+            return __type__1._postalCode;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_postalCode(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 12 + OpenAccessEnhancedInheritedFieldCount, __type__1._postalCode, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._postalCode = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGet_region(Customer __type__1)
+        {
+            if (__type__1.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    int __fieldslot__13 = 13 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__13))
+                        return __manager__1.GetStringField(__type__1, __fieldslot__13, __type__1._region);
+                }
+            }
+            return __type__1._region;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSet_region(Customer __type__1, string __assignValue__2)
+        {
+            if (__type__1.OpenAccessEnhancedFlags != 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
+                if (__manager__1 != null)
+                {
+                    __manager__1.SetStringField(__type__1, 13 + OpenAccessEnhancedInheritedFieldCount, __type__1._region, __assignValue__2);
+
+                    return;
+                }
+            }
+
+            __type__1._region = __assignValue__2;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager sm)
+        {
+            if (OpenAccessEnhancedStateManager != null)
+                OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.ReplacingStateManager(this, sm);
+            else
+                OpenAccessEnhancedStateManager = sm;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceField(int field)
+        {
+            switch (field - OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    _address = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 1:
+                    _bool = OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, field);
+
+                    return;
+                case 2:
+                    _city = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 3:
+                    _companyName = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 4:
+                    _contactName = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 5:
+                    _contactTitle = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 6:
+                    _country = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 7:
+                    _customerDemographics = (IList<CustomerDemographic>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, field);
+
+                    return;
+                case 8:
+                    _customerID = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 9:
+                    _fax = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 10:
+                    _orders = (IList<Order>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, field);
+
+                    return;
+                case 11:
+                    _phone = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 12:
+                    _postalCode = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                case 13:
+                    _region = OpenAccessEnhancedStateManager.ReplacingStringField(this, field);
+
+                    return;
+                default:
+                    throw new global::System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedProvideField(int field)
+        {
+            switch (field - OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _address);
+
+                    return;
+                case 1:
+                    OpenAccessEnhancedStateManager.ProvidedNullableField<bool>(this, field, _bool);
+
+                    return;
+                case 2:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _city);
+
+                    return;
+                case 3:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _companyName);
+
+                    return;
+                case 4:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _contactName);
+
+                    return;
+                case 5:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _contactTitle);
+
+                    return;
+                case 6:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _country);
+
+                    return;
+                case 7:
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, field, _customerDemographics);
+
+                    return;
+                case 8:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _customerID);
+
+                    return;
+                case 9:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _fax);
+
+                    return;
+                case 10:
+                    OpenAccessEnhancedStateManager.ProvidedObjectField(this, field, _orders);
+
+                    return;
+                case 11:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _phone);
+
+                    return;
+                case 12:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _postalCode);
+
+                    return;
+                case 13:
+                    OpenAccessEnhancedStateManager.ProvidedStringField(this, field, _region);
+
+                    return;
+                default:
+                    throw new global::System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedPreSerialize()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return;
+            OpenAccessEnhancedStateManager.PreSerialize(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceFlags()
+        {
+            if (OpenAccessEnhancedStateManager == null)
+                return;
+            OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.ReplacingFlags(this);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedReplaceFields(global::System.Int32[] fields)
+        {
+            for (int i = 0; i < fields.Length; i++)
+            {
+                OpenAccessEnhancedReplaceField(fields[i]);
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedProvideFields(global::System.Int32[] fields)
+        {
+            for (int i = 0; i < fields.Length; i++)
+            {
+                OpenAccessEnhancedProvideField(fields[i]);
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        private static global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
+        {
+            return new Customer();
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        static Customer()
+        {
+            OpenAccessEnhancedSlotCount = 14;
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[14];
+            fieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_address", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Address");
+            fieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_bool", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Bool");
+            fieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_city", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "City");
+            fieldInfo[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_companyName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "CompanyName");
+            fieldInfo[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_contactName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "ContactName");
+            fieldInfo[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_contactTitle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "ContactTitle");
+            fieldInfo[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_country", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Country");
+            fieldInfo[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_customerDemographics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "CustomerDemographics");
+            fieldInfo[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_customerID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), true, false, false, "CustomerID");
+            fieldInfo[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_fax", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Fax");
+            fieldInfo[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_orders", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Orders");
+            fieldInfo[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_phone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Phone");
+            fieldInfo[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_postalCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "PostalCode");
+            fieldInfo[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo)typeof(Customer).GetField("_region", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Region");
+            global::System.Type baseType = null;
+            global::System.Type oidType = typeof(Telerik.OpenAccess.RT.OID.StringIdentity);
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Customer), oidType, fieldInfo, baseType, OpenAccessEnhancedCreateInstance);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGetManagedFieldCount()
+        {
+            return 14 + OpenAccessEnhancedInheritedFieldCount;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.IObjectId oid)
+        {
+            throw new global::System.MemberAccessException("Called CopyKeyFieldsToOjectId with Single Field Id.");
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid)
+        {
+            Telerik.OpenAccess.RT.OID.StringIdentity __singleId__ = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
+            _customerID = __singleId__.getKey();
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
+        {
+            return new Telerik.OpenAccess.RT.OID.StringIdentity(typeof(Customer), _customerID);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string key)
+        {
+            return new Telerik.OpenAccess.RT.OID.StringIdentity(typeof(Customer), key);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm, Telerik.OpenAccess.IObjectId oid)
+        {
+            Customer newInstance = new Customer();
+            newInstance.OpenAccessEnhancedReplaceStateManager(sm);
+            newInstance.OpenAccessEnhancedReplaceFlags();
+            newInstance.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
+            return newInstance;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm)
+        {
+            Customer newInstance = new Customer();
+            newInstance.OpenAccessEnhancedReplaceStateManager(sm);
+            newInstance.OpenAccessEnhancedReplaceFlags();
+            return newInstance;
+        }
+    }
+    #endregion
+}
