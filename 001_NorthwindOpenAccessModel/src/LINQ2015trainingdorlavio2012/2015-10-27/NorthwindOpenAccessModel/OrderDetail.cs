@@ -3,9 +3,6 @@ namespace NorthwindOpenAccessModel
     using System;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query;
     
     
     /// <summary>
