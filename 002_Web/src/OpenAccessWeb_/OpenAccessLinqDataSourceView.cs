@@ -370,6 +370,19 @@ namespace Telerik.OpenAccess.Web
         internal void ReleaseSelectContexts() {
             DisposeContext(Context);
         }
+
+        /// <summary>
+        /// Raises the <see cref='ContextDisposing'/> event and disposes the context unless the event was cancelled.
+        /// </summary>
+        protected override void DisposeContext(object dataContext) {
+            if (dataContext != null) {
+                var eventArgs = new OpenAccessLinqDataSourceDisposeEventArgs(dataContext);
+                OnContextDisposing(eventArgs);
+                if (!eventArgs.Cancel) {
+                    base.DisposeContext(dataContext);
+                }
+            }
+        }
 		#endregion
 
 
@@ -1023,7 +1036,7 @@ namespace Telerik.OpenAccess.Web
                 }
 
                 // Find the table with this type
-                endpointName = Utils.GetEndPointForClassFullName(ContextType, this.EntityType);
+                endpointName = Utils.GetEndPointForClassFullName(contextType, this.EntityType);
             }
             return GetMethodInfoForEndpoint(contextType, endpointName);
         }
