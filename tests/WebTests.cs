@@ -18,8 +18,8 @@ namespace Backend.Tests
         // A page's data source that goes through a postback: its view state saved, and loaded into a new one.
         private class PostbackSource : OpenAccessLinqDataSource
         {
-            public object Save() { return SaveViewState(); }
-            public void Load(object state) { LoadViewState(state); }
+            public object SaveState() { return SaveViewState(); }
+            public void LoadState(object state) { LoadViewState(state); }
             public void Track() { TrackViewState(); }
         }
 
@@ -313,13 +313,13 @@ namespace Backend.Tests
             first.WhereParameters.Add("Name", "Condiments");
             first.Where = "CategoryName == @Name";
             View(first).Select(DataSourceSelectArguments.Empty);
-            object state = first.Save();
+            object state = first.SaveState();
 
             PostbackSource second = Source<PostbackSource>("W8");
             second.EnableUpdate = true;
             second.Where = "CategoryName == @Name";
             second.Track();
-            second.Load(state);
+            second.LoadState(state);
             Assert.Equal("Condiments", second.WhereParameters["Name"].DefaultValue);
             Assert.Equal(1, second.Update(Values("CategoryID", 2), Values("CategoryName", "Sauces"), null));
             Assert.Equal(new[] { "Beverages", "Sauces" }, Saved("W8"));
