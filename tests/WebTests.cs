@@ -180,6 +180,9 @@ namespace Backend.Tests
 
             source.Inserting += (sender, e) => e.Cancel = ((Category)e.NewObject).CategoryName == "Produce";
             Assert.Equal(-1, source.Insert(Values("CategoryName", "Produce")));
+            Assert.Throws<ConstraintException>(() => source.Insert(Values("CategoryID", 1, "CategoryName", "Fish")));
+            source.Inserted += (sender, e) => e.ExceptionHandled = e.Exception is ConstraintException;
+            Assert.Equal(-1, source.Insert(Values("CategoryID", 1, "CategoryName", "Fish")));
             Assert.Equal(new[] { "Seafood" }, Saved("W3"));
         }
 
