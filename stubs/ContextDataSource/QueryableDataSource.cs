@@ -1,6 +1,7 @@
 // Stand-in for .NET 4's QueryableDataSource and ContextDataSource (System.Web.Extensions), which Mono's
 // System.Web.Extensions lacks: the single view of the control, and the control's view state handed to and
-// from the view. Only the members that OpenAccessLinqDataSource uses or overrides.
+// from the view, and the page's values handed to the view's query parameters once the page has loaded.
+// Only the members that OpenAccessLinqDataSource uses or overrides.
 using System;
 
 namespace System.Web.UI.WebControls {
@@ -17,6 +18,20 @@ namespace System.Web.UI.WebControls {
                 }
             }
             return view;
+        }
+
+        protected override void OnInit(EventArgs e) {
+            base.OnInit(e);
+            if (Page != null) {
+                Page.LoadComplete += OnPageLoadComplete;
+            }
+        }
+
+        // The query parameters take the page's values once it has loaded its posted values.
+        private void OnPageLoadComplete(object sender, EventArgs e) {
+            foreach (ParameterCollection parameters in ((QueryableDataSourceView)GetView(String.Empty)).QueryParameters) {
+                parameters.UpdateValues(Context, this);
+            }
         }
 
         protected override void LoadViewState(object savedState) {

@@ -25,6 +25,9 @@ namespace System.Web.UI.WebControls {
             this.context = context;
             AutoPage = true;
             AutoSort = true;
+            foreach (ParameterCollection parameters in QueryParameters) {
+                parameters.ParametersChanged += (sender, e) => OnDataSourceViewChanged(EventArgs.Empty);
+            }
         }
 
         public string Where { get; set; }
@@ -45,6 +48,11 @@ namespace System.Web.UI.WebControls {
         public ParameterCollection InsertParameters { get; } = new ParameterCollection();
         public ParameterCollection UpdateParameters { get; } = new ParameterCollection();
         public ParameterCollection DeleteParameters { get; } = new ParameterCollection();
+
+        // The parameters of the query strings, whose values are kept in view state.
+        internal ParameterCollection[] QueryParameters {
+            get { return new[] { WhereParameters, OrderByParameters, GroupByParameters, OrderGroupsByParameters, SelectNewParameters }; }
+        }
 
         protected abstract Type EntityType { get; }
 
@@ -130,7 +138,11 @@ namespace System.Web.UI.WebControls {
                 HandleValidationErrors(errors, DataSourceOperation.Insert);
                 return -1;
             }
-            return InsertObject(entity);
+            int inserted = InsertObject(entity);
+            if (inserted > 0) {
+                OnDataSourceViewChanged(EventArgs.Empty);
+            }
+            return inserted;
         }
 
         protected abstract object GetSource(QueryContext context);
@@ -161,7 +173,7 @@ namespace System.Web.UI.WebControls {
 
         void IStateManager.TrackViewState() {
             tracking = true;
-            foreach (IStateManager parameters in new[] { WhereParameters, OrderByParameters, GroupByParameters, OrderGroupsByParameters, SelectNewParameters }) {
+            foreach (IStateManager parameters in QueryParameters) {
                 parameters.TrackViewState();
             }
         }
