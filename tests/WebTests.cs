@@ -225,9 +225,11 @@ namespace Backend.Tests
             source.Updating += (sender, e) => events.Add(((Category)e.OriginalObject).CategoryName + " to " + ((Category)e.NewObject).CategoryName);
             source.Updated += (sender, e) => events.Add("Updated " + ((Category)e.Result).CategoryName);
             View(source).Select(DataSourceSelectArguments.Empty);
-            Assert.Equal(1, source.Update(Values("CategoryID", 2), Values("CategoryName", "Sauces", "Description", "sauces"), null));
+            Assert.Equal(1, source.Update(Values("CategoryID", 2), Values("CategoryName", "Sauces"), null));
             Assert.Equal(new[] { "Condiments to Sauces", "Updated Sauces" }, events);
             Assert.Equal(new[] { "Beverages", "Sauces" }, Saved("W4"));
+            using (var model = new NorthwindEntitiesModel("W4"))
+                Assert.Equal("condiments", model.Categories.Single(c => c.CategoryID == 2).Description);
 
             View(source).Select(DataSourceSelectArguments.Empty);
             using (var model = new NorthwindEntitiesModel("W4"))
@@ -281,7 +283,10 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Cheeses" }, Names(View(source).Select(DataSourceSelectArguments.Empty)));
 
             OpenAccessLinqDataSource cancelled = Source("W7");
-            cancelled.Selecting += (sender, e) => e.Cancel = true;
+            bool cancel = false;
+            cancelled.Selecting += (sender, e) => e.Cancel = cancel;
+            Assert.Equal(2, View(cancelled).Select(DataSourceSelectArguments.Empty).Cast<Category>().Count());
+            cancel = true;
             Assert.Null(View(cancelled).Select(DataSourceSelectArguments.Empty));
 
             OpenAccessLinqDataSource failing = Source("W7");

@@ -398,6 +398,7 @@ namespace Telerik.OpenAccess.Web
 			this.OnSelecting(eventArgs);
 			if (eventArgs.Cancel)
 			{
+				_selectResult = null;
 				return null;
 			}
 			_selectResult = eventArgs.Result;
@@ -780,7 +781,7 @@ namespace Telerik.OpenAccess.Web
 
                     IDictionary<string, Exception> badProperties = new Dictionary<string, Exception>(StringComparer.OrdinalIgnoreCase);
                     if (badProperties.Any()) {
-                        HandleValidationErrors(badProperties, DataSourceOperation.Update);
+                        HandleValidationErrors(badProperties, DataSourceOperation.Delete);
                         return -1;
                     }
 
@@ -823,7 +824,7 @@ namespace Telerik.OpenAccess.Web
                     }
 
                     IDictionary<string, Exception> badProperties = new Dictionary<string, Exception>(StringComparer.OrdinalIgnoreCase);
-                    object toUpdateEntity = DataSourceHelper.BuildDataObject(this.EntityType, keys, values, badProperties);
+                    object toUpdateEntity = DataSourceHelper.BuildDataObject(this.EntityType, oldEntity, keys, values, badProperties);
                     if (badProperties.Any()) {
                         HandleValidationErrors(badProperties, DataSourceOperation.Update);
                         return -1;

@@ -18,10 +18,11 @@ namespace Telerik.OpenAccess.Web {
             return Activator.CreateInstance(type);
         }
 
-        /// <summary>A new object of the type with the keys and values set by property name, each converted to its
-        /// property's type; the failures are collected per property rather than thrown.</summary>
-        internal static object BuildDataObject(Type type, IDictionary keys, IDictionary values, IDictionary<string, Exception> errors) {
+        /// <summary>A new object of the type with the original's values, then the keys and values set by property name,
+        /// each converted to its property's type; the failures are collected per property rather than thrown.</summary>
+        internal static object BuildDataObject(Type type, object original, IDictionary keys, IDictionary values, IDictionary<string, Exception> errors) {
             object dataObject = CreateObjectInstance(type);
+            SetDataObjectProperties(dataObject, original);
             foreach (IDictionary dictionary in new[] { keys, values }) {
                 foreach (DictionaryEntry entry in dictionary) {
                     string name = entry.Key.ToString();
