@@ -12,7 +12,7 @@ if ! command -v fastcgi-mono-server4 >/dev/null || ! command -v nginx >/dev/null
 fi
 
 mkdir -p "$site/bin"
-for project in 001_NorthwindOpenAccessModel/NorthwindOpenAccessModel 002_Web/Telerik.OpenAccess.Web; do
+for project in NorthwindOpenAccessModel/NorthwindOpenAccessModel Telerik.OpenAccess.Web/Telerik.OpenAccess.Web; do
   dotnet build "$site/../$project.csproj" -c Release -o "$site/bin" -nologo -v:q
 done
 
