@@ -251,440 +251,440 @@ namespace NorthwindOpenAccessModel
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_address(Customer __type__1)
+        public static string OpenAccessEnhancedGet_address(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__0 = 0 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__0))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__0, __type__1._address);
+                    int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._address);
                 }
             }
-            return __type__1._address;
+            return instance._address;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_address(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_address(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 0 + OpenAccessEnhancedInheritedFieldCount, __type__1._address, __assignValue__2);
+                    sm.SetStringField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance._address, value);
 
                     return;
                 }
             }
 
-            __type__1._address = __assignValue__2;
+            instance._address = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<bool> OpenAccessEnhancedGet_bool(Customer __type__1)
+        public static System.Nullable<bool> OpenAccessEnhancedGet_bool(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__1 = 1 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__1))
-                        return __manager__1.GetNullableField<bool>(__type__1, __fieldslot__1, __type__1._bool);
+                    int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetNullableField<bool>(instance, fieldIndex, instance._bool);
                 }
             }
-            return __type__1._bool;
+            return instance._bool;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_bool(Customer __type__1, System.Nullable<bool> __assignValue__2)
+        public static void OpenAccessEnhancedSet_bool(Customer instance, System.Nullable<bool> value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetNullableField<bool>(__type__1, 1 + OpenAccessEnhancedInheritedFieldCount, __type__1._bool, __assignValue__2);
+                    sm.SetNullableField<bool>(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance._bool, value);
 
                     return;
                 }
             }
 
-            __type__1._bool = __assignValue__2;
+            instance._bool = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_city(Customer __type__1)
+        public static string OpenAccessEnhancedGet_city(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__2 = 2 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__2))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__2, __type__1._city);
+                    int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._city);
                 }
             }
-            return __type__1._city;
+            return instance._city;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_city(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_city(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 2 + OpenAccessEnhancedInheritedFieldCount, __type__1._city, __assignValue__2);
+                    sm.SetStringField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance._city, value);
 
                     return;
                 }
             }
 
-            __type__1._city = __assignValue__2;
+            instance._city = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_companyName(Customer __type__1)
+        public static string OpenAccessEnhancedGet_companyName(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__3 = 3 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__3))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__3, __type__1._companyName);
+                    int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._companyName);
                 }
             }
-            return __type__1._companyName;
+            return instance._companyName;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_companyName(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_companyName(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 3 + OpenAccessEnhancedInheritedFieldCount, __type__1._companyName, __assignValue__2);
+                    sm.SetStringField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance._companyName, value);
 
                     return;
                 }
             }
 
-            __type__1._companyName = __assignValue__2;
+            instance._companyName = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_contactName(Customer __type__1)
+        public static string OpenAccessEnhancedGet_contactName(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__4 = 4 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__4))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__4, __type__1._contactName);
+                    int fieldIndex = 4 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._contactName);
                 }
             }
-            return __type__1._contactName;
+            return instance._contactName;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_contactName(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_contactName(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 4 + OpenAccessEnhancedInheritedFieldCount, __type__1._contactName, __assignValue__2);
+                    sm.SetStringField(instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance._contactName, value);
 
                     return;
                 }
             }
 
-            __type__1._contactName = __assignValue__2;
+            instance._contactName = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_contactTitle(Customer __type__1)
+        public static string OpenAccessEnhancedGet_contactTitle(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__5 = 5 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__5))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__5, __type__1._contactTitle);
+                    int fieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._contactTitle);
                 }
             }
-            return __type__1._contactTitle;
+            return instance._contactTitle;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_contactTitle(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_contactTitle(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 5 + OpenAccessEnhancedInheritedFieldCount, __type__1._contactTitle, __assignValue__2);
+                    sm.SetStringField(instance, 5 + OpenAccessEnhancedInheritedFieldCount, instance._contactTitle, value);
 
                     return;
                 }
             }
 
-            __type__1._contactTitle = __assignValue__2;
+            instance._contactTitle = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_country(Customer __type__1)
+        public static string OpenAccessEnhancedGet_country(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__6 = 6 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__6))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__6, __type__1._country);
+                    int fieldIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._country);
                 }
             }
-            return __type__1._country;
+            return instance._country;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_country(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_country(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 6 + OpenAccessEnhancedInheritedFieldCount, __type__1._country, __assignValue__2);
+                    sm.SetStringField(instance, 6 + OpenAccessEnhancedInheritedFieldCount, instance._country, value);
 
                     return;
                 }
             }
 
-            __type__1._country = __assignValue__2;
+            instance._country = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static IList<CustomerDemographic> OpenAccessEnhancedGet_customerDemographics(Customer __type__1)
+        public static IList<CustomerDemographic> OpenAccessEnhancedGet_customerDemographics(Customer instance)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-            if (__manager__1 != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                int __fieldslot__7 = 7 + OpenAccessEnhancedInheritedFieldCount;
-                if (!__manager__1.IsLoaded(__type__1, __fieldslot__7))
-                    return (IList<CustomerDemographic>)__manager__1.GetObjectField(__type__1, __fieldslot__7, __type__1._customerDemographics);
+                int fieldIndex = 7 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(instance, fieldIndex))
+                    return (IList<CustomerDemographic>)sm.GetObjectField(instance, fieldIndex, instance._customerDemographics);
             }
-            return __type__1._customerDemographics;
+            return instance._customerDemographics;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_customerDemographics(Customer __type__1, IList<CustomerDemographic> __assignValue__2)
+        public static void OpenAccessEnhancedSet_customerDemographics(Customer instance, IList<CustomerDemographic> value)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-            if (__manager__1 != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                __manager__1.SetObjectField(__type__1, 7 + OpenAccessEnhancedInheritedFieldCount, __type__1._customerDemographics, __assignValue__2);
+                sm.SetObjectField(instance, 7 + OpenAccessEnhancedInheritedFieldCount, instance._customerDemographics, value);
 
                 return;
             }
 
-            __type__1._customerDemographics = __assignValue__2;
+            instance._customerDemographics = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_customerID(Customer __type__1)
+        public static string OpenAccessEnhancedGet_customerID(Customer instance)
         {
-            return __type__1._customerID;
+            return instance._customerID;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_customerID(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_customerID(Customer instance, string value)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-            if (__manager__1 != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                __manager__1.SetStringField(__type__1, 8 + OpenAccessEnhancedInheritedFieldCount, __type__1._customerID, __assignValue__2);
+                sm.SetStringField(instance, 8 + OpenAccessEnhancedInheritedFieldCount, instance._customerID, value);
 
                 return;
             }
 
-            __type__1._customerID = __assignValue__2;
+            instance._customerID = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_fax(Customer __type__1)
+        public static string OpenAccessEnhancedGet_fax(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__9 = 9 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__9))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__9, __type__1._fax);
+                    int fieldIndex = 9 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._fax);
                 }
             }
-            return __type__1._fax;
+            return instance._fax;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_fax(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_fax(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 9 + OpenAccessEnhancedInheritedFieldCount, __type__1._fax, __assignValue__2);
+                    sm.SetStringField(instance, 9 + OpenAccessEnhancedInheritedFieldCount, instance._fax, value);
 
                     return;
                 }
             }
 
-            __type__1._fax = __assignValue__2;
+            instance._fax = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static IList<Order> OpenAccessEnhancedGet_orders(Customer __type__1)
+        public static IList<Order> OpenAccessEnhancedGet_orders(Customer instance)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-            if (__manager__1 != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                int __fieldslot__10 = 10 + OpenAccessEnhancedInheritedFieldCount;
-                if (!__manager__1.IsLoaded(__type__1, __fieldslot__10))
-                    return (IList<Order>)__manager__1.GetObjectField(__type__1, __fieldslot__10, __type__1._orders);
+                int fieldIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
+                if (!sm.IsLoaded(instance, fieldIndex))
+                    return (IList<Order>)sm.GetObjectField(instance, fieldIndex, instance._orders);
             }
-            return __type__1._orders;
+            return instance._orders;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_orders(Customer __type__1, IList<Order> __assignValue__2)
+        public static void OpenAccessEnhancedSet_orders(Customer instance, IList<Order> value)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-            if (__manager__1 != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                __manager__1.SetObjectField(__type__1, 10 + OpenAccessEnhancedInheritedFieldCount, __type__1._orders, __assignValue__2);
+                sm.SetObjectField(instance, 10 + OpenAccessEnhancedInheritedFieldCount, instance._orders, value);
 
                 return;
             }
 
-            __type__1._orders = __assignValue__2;
+            instance._orders = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_phone(Customer __type__1)
+        public static string OpenAccessEnhancedGet_phone(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__11 = 11 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__11))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__11, __type__1._phone);
+                    int fieldIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._phone);
                 }
             }
-            return __type__1._phone;
+            return instance._phone;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_phone(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_phone(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 11 + OpenAccessEnhancedInheritedFieldCount, __type__1._phone, __assignValue__2);
+                    sm.SetStringField(instance, 11 + OpenAccessEnhancedInheritedFieldCount, instance._phone, value);
 
                     return;
                 }
             }
 
-            __type__1._phone = __assignValue__2;
+            instance._phone = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_postalCode(Customer __type__1)
+        public static string OpenAccessEnhancedGet_postalCode(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__12 = 12 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__12))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__12, __type__1._postalCode);
+                    int fieldIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._postalCode);
                 }
             }
-            return __type__1._postalCode;
+            return instance._postalCode;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_postalCode(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_postalCode(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 12 + OpenAccessEnhancedInheritedFieldCount, __type__1._postalCode, __assignValue__2);
+                    sm.SetStringField(instance, 12 + OpenAccessEnhancedInheritedFieldCount, instance._postalCode, value);
 
                     return;
                 }
             }
 
-            __type__1._postalCode = __assignValue__2;
+            instance._postalCode = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_region(Customer __type__1)
+        public static string OpenAccessEnhancedGet_region(Customer instance)
         {
-            if (__type__1.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    int __fieldslot__13 = 13 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!__manager__1.IsLoaded(__type__1, __fieldslot__13))
-                        return __manager__1.GetStringField(__type__1, __fieldslot__13, __type__1._region);
+                    int fieldIndex = 13 + OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.IsLoaded(instance, fieldIndex))
+                        return sm.GetStringField(instance, fieldIndex, instance._region);
                 }
             }
-            return __type__1._region;
+            return instance._region;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_region(Customer __type__1, string __assignValue__2)
+        public static void OpenAccessEnhancedSet_region(Customer instance, string value)
         {
-            if (__type__1.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager __manager__1 = __type__1.OpenAccessEnhancedStateManager;
-                if (__manager__1 != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    __manager__1.SetStringField(__type__1, 13 + OpenAccessEnhancedInheritedFieldCount, __type__1._region, __assignValue__2);
+                    sm.SetStringField(instance, 13 + OpenAccessEnhancedInheritedFieldCount, instance._region, value);
 
                     return;
                 }
             }
 
-            __type__1._region = __assignValue__2;
+            instance._region = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -907,8 +907,8 @@ namespace NorthwindOpenAccessModel
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid)
         {
-            Telerik.OpenAccess.RT.OID.StringIdentity __singleId__ = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
-            _customerID = __singleId__.getKey();
+            Telerik.OpenAccess.RT.OID.StringIdentity key = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
+            _customerID = key.getKey();
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

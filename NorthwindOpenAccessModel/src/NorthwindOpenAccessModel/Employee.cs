@@ -223,12 +223,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (0 /* Address */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._address);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._address);
                 }
             }
             return instance._address;
@@ -239,10 +239,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (0 /* Address */ + OpenAccessEnhancedInheritedFieldCount), instance._address, value);
+                    sm.SetStringField(instance, (0 /* Address */ + OpenAccessEnhancedInheritedFieldCount), instance._address, value);
                     return;
                 }
             }
@@ -254,12 +254,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (1 /* BirthDate */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetNullableField<global::System.DateTime>(instance, i, instance._birthDate);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetNullableField<global::System.DateTime>(instance, i, instance._birthDate);
                 }
             }
             return instance._birthDate;
@@ -270,10 +270,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetNullableField<global::System.DateTime>(instance, (1 /* BirthDate */ + OpenAccessEnhancedInheritedFieldCount), instance._birthDate, value);
+                    sm.SetNullableField<global::System.DateTime>(instance, (1 /* BirthDate */ + OpenAccessEnhancedInheritedFieldCount), instance._birthDate, value);
                     return;
                 }
             }
@@ -285,12 +285,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (2 /* City */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._city);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._city);
                 }
             }
             return instance._city;
@@ -301,10 +301,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (2 /* City */ + OpenAccessEnhancedInheritedFieldCount), instance._city, value);
+                    sm.SetStringField(instance, (2 /* City */ + OpenAccessEnhancedInheritedFieldCount), instance._city, value);
                     return;
                 }
             }
@@ -316,12 +316,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (3 /* Country */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._country);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._country);
                 }
             }
             return instance._country;
@@ -332,10 +332,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (3 /* Country */ + OpenAccessEnhancedInheritedFieldCount), instance._country, value);
+                    sm.SetStringField(instance, (3 /* Country */ + OpenAccessEnhancedInheritedFieldCount), instance._country, value);
                     return;
                 }
             }
@@ -345,12 +345,12 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static Employee OpenAccessEnhancedGet_employee1(Employee instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 int i = (4 /* Employee1 */ + OpenAccessEnhancedInheritedFieldCount);
-                if (!l.IsLoaded(instance, i))
-                    return (Employee)l.GetObjectField(instance, i, instance._employee1);
+                if (!sm.IsLoaded(instance, i))
+                    return (Employee)sm.GetObjectField(instance, i, instance._employee1);
             }
             return instance._employee1;
         }
@@ -358,10 +358,10 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_employee1(Employee instance, Employee value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                l.SetObjectField(instance, (4 /* Employee1 */ + OpenAccessEnhancedInheritedFieldCount), instance._employee1, value);
+                sm.SetObjectField(instance, (4 /* Employee1 */ + OpenAccessEnhancedInheritedFieldCount), instance._employee1, value);
                 return;
             }
             instance._employee1 = value;
@@ -376,10 +376,10 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_employeeID(Employee instance, int value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                l.SetField<int>(instance, (5 /* EmployeeID */ + OpenAccessEnhancedInheritedFieldCount), instance._employeeID, value);
+                sm.SetField<int>(instance, (5 /* EmployeeID */ + OpenAccessEnhancedInheritedFieldCount), instance._employeeID, value);
                 return;
             }
             instance._employeeID = value;
@@ -388,12 +388,12 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.Collections.Generic.IList<Employee> OpenAccessEnhancedGet_employees(Employee instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 int i = (6 /* Employees */ + OpenAccessEnhancedInheritedFieldCount);
-                if (!l.IsLoaded(instance, i))
-                    return (global::System.Collections.Generic.IList<Employee>)l.GetObjectField(instance, i, instance._employees);
+                if (!sm.IsLoaded(instance, i))
+                    return (global::System.Collections.Generic.IList<Employee>)sm.GetObjectField(instance, i, instance._employees);
             }
             return instance._employees;
         }
@@ -401,10 +401,10 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_employees(Employee instance, global::System.Collections.Generic.IList<Employee> value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                l.SetObjectField(instance, (6 /* Employees */ + OpenAccessEnhancedInheritedFieldCount), instance._employees, value);
+                sm.SetObjectField(instance, (6 /* Employees */ + OpenAccessEnhancedInheritedFieldCount), instance._employees, value);
                 return;
             }
             instance._employees = value;
@@ -415,12 +415,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (7 /* Extension */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._extension);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._extension);
                 }
             }
             return instance._extension;
@@ -431,10 +431,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (7 /* Extension */ + OpenAccessEnhancedInheritedFieldCount), instance._extension, value);
+                    sm.SetStringField(instance, (7 /* Extension */ + OpenAccessEnhancedInheritedFieldCount), instance._extension, value);
                     return;
                 }
             }
@@ -446,12 +446,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (8 /* FirstName */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._firstName);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._firstName);
                 }
             }
             return instance._firstName;
@@ -462,10 +462,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (8 /* FirstName */ + OpenAccessEnhancedInheritedFieldCount), instance._firstName, value);
+                    sm.SetStringField(instance, (8 /* FirstName */ + OpenAccessEnhancedInheritedFieldCount), instance._firstName, value);
                     return;
                 }
             }
@@ -477,12 +477,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (9 /* HireDate */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetNullableField<global::System.DateTime>(instance, i, instance._hireDate);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetNullableField<global::System.DateTime>(instance, i, instance._hireDate);
                 }
             }
             return instance._hireDate;
@@ -493,10 +493,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetNullableField<global::System.DateTime>(instance, (9 /* HireDate */ + OpenAccessEnhancedInheritedFieldCount), instance._hireDate, value);
+                    sm.SetNullableField<global::System.DateTime>(instance, (9 /* HireDate */ + OpenAccessEnhancedInheritedFieldCount), instance._hireDate, value);
                     return;
                 }
             }
@@ -508,12 +508,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (10 /* HomePhone */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._homePhone);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._homePhone);
                 }
             }
             return instance._homePhone;
@@ -524,10 +524,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (10 /* HomePhone */ + OpenAccessEnhancedInheritedFieldCount), instance._homePhone, value);
+                    sm.SetStringField(instance, (10 /* HomePhone */ + OpenAccessEnhancedInheritedFieldCount), instance._homePhone, value);
                     return;
                 }
             }
@@ -539,12 +539,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (11 /* LastName */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._lastName);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._lastName);
                 }
             }
             return instance._lastName;
@@ -555,10 +555,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (11 /* LastName */ + OpenAccessEnhancedInheritedFieldCount), instance._lastName, value);
+                    sm.SetStringField(instance, (11 /* LastName */ + OpenAccessEnhancedInheritedFieldCount), instance._lastName, value);
                     return;
                 }
             }
@@ -570,12 +570,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (12 /* Notes */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._notes);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._notes);
                 }
             }
             return instance._notes;
@@ -586,10 +586,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (12 /* Notes */ + OpenAccessEnhancedInheritedFieldCount), instance._notes, value);
+                    sm.SetStringField(instance, (12 /* Notes */ + OpenAccessEnhancedInheritedFieldCount), instance._notes, value);
                     return;
                 }
             }
@@ -599,12 +599,12 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.Collections.Generic.IList<Order> OpenAccessEnhancedGet_orders(Employee instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 int i = (13 /* Orders */ + OpenAccessEnhancedInheritedFieldCount);
-                if (!l.IsLoaded(instance, i))
-                    return (global::System.Collections.Generic.IList<Order>)l.GetObjectField(instance, i, instance._orders);
+                if (!sm.IsLoaded(instance, i))
+                    return (global::System.Collections.Generic.IList<Order>)sm.GetObjectField(instance, i, instance._orders);
             }
             return instance._orders;
         }
@@ -612,10 +612,10 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_orders(Employee instance, global::System.Collections.Generic.IList<Order> value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                l.SetObjectField(instance, (13 /* Orders */ + OpenAccessEnhancedInheritedFieldCount), instance._orders, value);
+                sm.SetObjectField(instance, (13 /* Orders */ + OpenAccessEnhancedInheritedFieldCount), instance._orders, value);
                 return;
             }
             instance._orders = value;
@@ -624,12 +624,12 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static byte[] OpenAccessEnhancedGet_photo(Employee instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 int i = (14 /* Photo */ + OpenAccessEnhancedInheritedFieldCount);
-                if (!l.IsLoaded(instance, i))
-                    return (byte[])l.GetObjectField(instance, i, instance._photo);
+                if (!sm.IsLoaded(instance, i))
+                    return (byte[])sm.GetObjectField(instance, i, instance._photo);
             }
             return instance._photo;
         }
@@ -637,10 +637,10 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_photo(Employee instance, byte[] value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                l.SetObjectField(instance, (14 /* Photo */ + OpenAccessEnhancedInheritedFieldCount), instance._photo, value);
+                sm.SetObjectField(instance, (14 /* Photo */ + OpenAccessEnhancedInheritedFieldCount), instance._photo, value);
                 return;
             }
             instance._photo = value;
@@ -651,12 +651,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (15 /* PhotoPath */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._photoPath);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._photoPath);
                 }
             }
             return instance._photoPath;
@@ -667,10 +667,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (15 /* PhotoPath */ + OpenAccessEnhancedInheritedFieldCount), instance._photoPath, value);
+                    sm.SetStringField(instance, (15 /* PhotoPath */ + OpenAccessEnhancedInheritedFieldCount), instance._photoPath, value);
                     return;
                 }
             }
@@ -682,12 +682,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (16 /* PostalCode */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._postalCode);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._postalCode);
                 }
             }
             return instance._postalCode;
@@ -698,10 +698,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (16 /* PostalCode */ + OpenAccessEnhancedInheritedFieldCount), instance._postalCode, value);
+                    sm.SetStringField(instance, (16 /* PostalCode */ + OpenAccessEnhancedInheritedFieldCount), instance._postalCode, value);
                     return;
                 }
             }
@@ -713,12 +713,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (17 /* Region */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._region);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._region);
                 }
             }
             return instance._region;
@@ -729,10 +729,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (17 /* Region */ + OpenAccessEnhancedInheritedFieldCount), instance._region, value);
+                    sm.SetStringField(instance, (17 /* Region */ + OpenAccessEnhancedInheritedFieldCount), instance._region, value);
                     return;
                 }
             }
@@ -744,12 +744,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (18 /* ReportsTo */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetNullableField<int>(instance, i, instance._reportsTo);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetNullableField<int>(instance, i, instance._reportsTo);
                 }
             }
             return instance._reportsTo;
@@ -760,10 +760,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetNullableField<int>(instance, (18 /* ReportsTo */ + OpenAccessEnhancedInheritedFieldCount), instance._reportsTo, value);
+                    sm.SetNullableField<int>(instance, (18 /* ReportsTo */ + OpenAccessEnhancedInheritedFieldCount), instance._reportsTo, value);
                     return;
                 }
             }
@@ -773,12 +773,12 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.Collections.Generic.IList<Territory> OpenAccessEnhancedGet_territories(Employee instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 int i = (19 /* Territories */ + OpenAccessEnhancedInheritedFieldCount);
-                if (!l.IsLoaded(instance, i))
-                    return (global::System.Collections.Generic.IList<Territory>)l.GetObjectField(instance, i, instance._territories);
+                if (!sm.IsLoaded(instance, i))
+                    return (global::System.Collections.Generic.IList<Territory>)sm.GetObjectField(instance, i, instance._territories);
             }
             return instance._territories;
         }
@@ -786,10 +786,10 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_territories(Employee instance, global::System.Collections.Generic.IList<Territory> value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-            if (l != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                l.SetObjectField(instance, (19 /* Territories */ + OpenAccessEnhancedInheritedFieldCount), instance._territories, value);
+                sm.SetObjectField(instance, (19 /* Territories */ + OpenAccessEnhancedInheritedFieldCount), instance._territories, value);
                 return;
             }
             instance._territories = value;
@@ -800,12 +800,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (20 /* Title */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._title);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._title);
                 }
             }
             return instance._title;
@@ -816,10 +816,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (20 /* Title */ + OpenAccessEnhancedInheritedFieldCount), instance._title, value);
+                    sm.SetStringField(instance, (20 /* Title */ + OpenAccessEnhancedInheritedFieldCount), instance._title, value);
                     return;
                 }
             }
@@ -831,12 +831,12 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int i = (21 /* TitleOfCourtesy */ + OpenAccessEnhancedInheritedFieldCount);
-                    if (!l.IsLoaded(instance, i))
-                        return l.GetStringField(instance, i, instance._titleOfCourtesy);
+                    if (!sm.IsLoaded(instance, i))
+                        return sm.GetStringField(instance, i, instance._titleOfCourtesy);
                 }
             }
             return instance._titleOfCourtesy;
@@ -847,10 +847,10 @@ namespace NorthwindOpenAccessModel
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager l = instance.OpenAccessEnhancedStateManager;
-                if (l != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    l.SetStringField(instance, (21 /* TitleOfCourtesy */ + OpenAccessEnhancedInheritedFieldCount), instance._titleOfCourtesy, value);
+                    sm.SetStringField(instance, (21 /* TitleOfCourtesy */ + OpenAccessEnhancedInheritedFieldCount), instance._titleOfCourtesy, value);
                     return;
                 }
             }

@@ -182,13 +182,13 @@ namespace NorthwindOpenAccessModel
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsDirty(string a)
+        public bool OpenAccessEnhancedIsDirty(string fieldName)
         {
             if ((this.OpenAccessEnhancedStateManager == null))
             {
                 return false;
             }
-            return this.OpenAccessEnhancedStateManager.IsDirty(this, a);
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,13 +202,13 @@ namespace NorthwindOpenAccessModel
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedMakeDirty(string a)
+        public void OpenAccessEnhancedMakeDirty(string fieldName)
         {
             if ((this.OpenAccessEnhancedStateManager == null))
             {
                 return;
             }
-            this.OpenAccessEnhancedStateManager.MakeDirty(this, a);
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -232,233 +232,233 @@ namespace NorthwindOpenAccessModel
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static float OpenAccessEnhancedGet_discount(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static float OpenAccessEnhancedGet_discount(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null))
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null))
                 {
-                    int c = (0 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.IsLoaded(a, c) == false))
+                    int fieldIndex = (0 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+                    if ((sm.IsLoaded(instance, fieldIndex) == false))
                     {
-                        return b.GetField<float>(a, c, a._discount);
+                        return sm.GetField<float>(instance, fieldIndex, instance._discount);
                     }
                 }
             }
-            return a._discount;
+            return instance._discount;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_discount(global::NorthwindOpenAccessModel.OrderDetail a, float b)
+        public static void OpenAccessEnhancedSet_discount(global::NorthwindOpenAccessModel.OrderDetail instance, float value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null))
                 {
-                    c.SetField<float>(a, (0 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._discount, b);
+                    sm.SetField<float>(instance, (0 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._discount, value);
                     return;
                 }
             }
-            a._discount = b;
+            instance._discount = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::NorthwindOpenAccessModel.Order OpenAccessEnhancedGet_order(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static global::NorthwindOpenAccessModel.Order OpenAccessEnhancedGet_order(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-            if ((b != null))
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null))
             {
-                int c = (1 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-                if ((b.IsLoaded(a, c) == false))
+                int fieldIndex = (1 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+                if ((sm.IsLoaded(instance, fieldIndex) == false))
                 {
-                    return ((global::NorthwindOpenAccessModel.Order)(b.GetObjectField(a, c, a._order)));
+                    return ((global::NorthwindOpenAccessModel.Order)(sm.GetObjectField(instance, fieldIndex, instance._order)));
                 }
             }
-            return a._order;
+            return instance._order;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_order(global::NorthwindOpenAccessModel.OrderDetail a, global::NorthwindOpenAccessModel.Order b)
+        public static void OpenAccessEnhancedSet_order(global::NorthwindOpenAccessModel.OrderDetail instance, global::NorthwindOpenAccessModel.Order value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null))
             {
-                c.SetObjectField(a, (1 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._order, b);
+                sm.SetObjectField(instance, (1 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._order, value);
                 return;
             }
-            a._order = b;
+            instance._order = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGet_orderID(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static int OpenAccessEnhancedGet_orderID(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            return a._orderID;
+            return instance._orderID;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_orderID(global::NorthwindOpenAccessModel.OrderDetail a, int b)
+        public static void OpenAccessEnhancedSet_orderID(global::NorthwindOpenAccessModel.OrderDetail instance, int value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null))
             {
-                c.SetField<int>(a, (2 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._orderID, b);
+                sm.SetField<int>(instance, (2 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._orderID, value);
                 return;
             }
-            a._orderID = b;
+            instance._orderID = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::NorthwindOpenAccessModel.Product OpenAccessEnhancedGet_product(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static global::NorthwindOpenAccessModel.Product OpenAccessEnhancedGet_product(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-            if ((b != null))
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null))
             {
-                int c = (3 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-                if ((b.IsLoaded(a, c) == false))
+                int fieldIndex = (3 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+                if ((sm.IsLoaded(instance, fieldIndex) == false))
                 {
-                    return ((global::NorthwindOpenAccessModel.Product)(b.GetObjectField(a, c, a._product)));
+                    return ((global::NorthwindOpenAccessModel.Product)(sm.GetObjectField(instance, fieldIndex, instance._product)));
                 }
             }
-            return a._product;
+            return instance._product;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_product(global::NorthwindOpenAccessModel.OrderDetail a, global::NorthwindOpenAccessModel.Product b)
+        public static void OpenAccessEnhancedSet_product(global::NorthwindOpenAccessModel.OrderDetail instance, global::NorthwindOpenAccessModel.Product value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null))
             {
-                c.SetObjectField(a, (3 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._product, b);
+                sm.SetObjectField(instance, (3 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._product, value);
                 return;
             }
-            a._product = b;
+            instance._product = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGet_productID(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static int OpenAccessEnhancedGet_productID(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            return a._productID;
+            return instance._productID;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_productID(global::NorthwindOpenAccessModel.OrderDetail a, int b)
+        public static void OpenAccessEnhancedSet_productID(global::NorthwindOpenAccessModel.OrderDetail instance, int value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null))
             {
-                c.SetField<int>(a, (4 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._productID, b);
+                sm.SetField<int>(instance, (4 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._productID, value);
                 return;
             }
-            a._productID = b;
+            instance._productID = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static short OpenAccessEnhancedGet_quantity(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static short OpenAccessEnhancedGet_quantity(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null))
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null))
                 {
-                    int c = (5 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.IsLoaded(a, c) == false))
+                    int fieldIndex = (5 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+                    if ((sm.IsLoaded(instance, fieldIndex) == false))
                     {
-                        return b.GetField<short>(a, c, a._quantity);
+                        return sm.GetField<short>(instance, fieldIndex, instance._quantity);
                     }
                 }
             }
-            return a._quantity;
+            return instance._quantity;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_quantity(global::NorthwindOpenAccessModel.OrderDetail a, short b)
+        public static void OpenAccessEnhancedSet_quantity(global::NorthwindOpenAccessModel.OrderDetail instance, short value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null))
                 {
-                    c.SetField<short>(a, (5 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._quantity, b);
+                    sm.SetField<short>(instance, (5 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._quantity, value);
                     return;
                 }
             }
-            a._quantity = b;
+            instance._quantity = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static decimal OpenAccessEnhancedGet_unitPrice(global::NorthwindOpenAccessModel.OrderDetail a)
+        public static decimal OpenAccessEnhancedGet_unitPrice(global::NorthwindOpenAccessModel.OrderDetail instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null))
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null))
                 {
-                    int c = (6 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.IsLoaded(a, c) == false))
+                    int fieldIndex = (6 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+                    if ((sm.IsLoaded(instance, fieldIndex) == false))
                     {
-                        return b.GetField<decimal>(a, c, a._unitPrice);
+                        return sm.GetField<decimal>(instance, fieldIndex, instance._unitPrice);
                     }
                 }
             }
-            return a._unitPrice;
+            return instance._unitPrice;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_unitPrice(global::NorthwindOpenAccessModel.OrderDetail a, decimal b)
+        public static void OpenAccessEnhancedSet_unitPrice(global::NorthwindOpenAccessModel.OrderDetail instance, decimal value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null))
                 {
-                    c.SetField<decimal>(a, (6 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), a._unitPrice, b);
+                    sm.SetField<decimal>(instance, (6 + global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount), instance._unitPrice, value);
                     return;
                 }
             }
-            a._unitPrice = b;
+            instance._unitPrice = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceStateManager(global::Telerik.OpenAccess.SPI.dataobjects.StateManager a)
+        public virtual void OpenAccessEnhancedReplaceStateManager(global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm)
         {
             if ((this.OpenAccessEnhancedStateManager != null))
             {
-                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, a);
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, sm);
             }
             else
             {
-                this.OpenAccessEnhancedStateManager = a;
+                this.OpenAccessEnhancedStateManager = sm;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceField(int a)
+        public virtual void OpenAccessEnhancedReplaceField(int index)
         {
-            int b = (a - global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-            switch (b)
+            int slot = (index - global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+            switch (slot)
             {
                 case (int)(0):
-                    this._discount = this.OpenAccessEnhancedStateManager.ReplacingField<float>(this, a);
+                    this._discount = this.OpenAccessEnhancedStateManager.ReplacingField<float>(this, index);
                     return;
                 case (int)(1):
-                    this._order = ((global::NorthwindOpenAccessModel.Order)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, a)));
+                    this._order = ((global::NorthwindOpenAccessModel.Order)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, index)));
                     return;
                 case (int)(2):
-                    this._orderID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, a);
+                    this._orderID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, index);
                     return;
                 case (int)(3):
-                    this._product = ((global::NorthwindOpenAccessModel.Product)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, a)));
+                    this._product = ((global::NorthwindOpenAccessModel.Product)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, index)));
                     return;
                 case (int)(4):
-                    this._productID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, a);
+                    this._productID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, index);
                     return;
                 case (int)(5):
-                    this._quantity = this.OpenAccessEnhancedStateManager.ReplacingField<short>(this, a);
+                    this._quantity = this.OpenAccessEnhancedStateManager.ReplacingField<short>(this, index);
                     return;
                 case (int)(6):
-                    this._unitPrice = this.OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, a);
+                    this._unitPrice = this.OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, index);
                     return;
                 default:
                     throw new global::System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -466,31 +466,31 @@ namespace NorthwindOpenAccessModel
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedProvideField(int a)
+        public virtual void OpenAccessEnhancedProvideField(int index)
         {
-            int b = (a - global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
-            switch (b)
+            int slot = (index - global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
+            switch (slot)
             {
                 case (int)(0):
-                    this.OpenAccessEnhancedStateManager.ProvidedField<float>(this, a, this._discount);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<float>(this, index, this._discount);
                     return;
                 case (int)(1):
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, a, this._order);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, index, this._order);
                     return;
                 case (int)(2):
-                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, a, this._orderID);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, index, this._orderID);
                     return;
                 case (int)(3):
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, a, this._product);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, index, this._product);
                     return;
                 case (int)(4):
-                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, a, this._productID);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, index, this._productID);
                     return;
                 case (int)(5):
-                    this.OpenAccessEnhancedStateManager.ProvidedField<short>(this, a, this._quantity);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<short>(this, index, this._quantity);
                     return;
                 case (int)(6):
-                    this.OpenAccessEnhancedStateManager.ProvidedField<decimal>(this, a, this._unitPrice);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<decimal>(this, index, this._unitPrice);
                     return;
                 default:
                     throw new global::System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -518,20 +518,20 @@ namespace NorthwindOpenAccessModel
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceFields(int[] a)
+        public virtual void OpenAccessEnhancedReplaceFields(int[] indices)
         {
-            for (int i = 0; (i < a.Length); i = (i + 1))
+            for (int i = 0; (i < indices.Length); i = (i + 1))
             {
-                this.OpenAccessEnhancedReplaceField(a[i]);
+                this.OpenAccessEnhancedReplaceField(indices[i]);
             }
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedProvideFields(int[] a)
+        public virtual void OpenAccessEnhancedProvideFields(int[] indices)
         {
-            for (int i = 0; (i < a.Length); i = (i + 1))
+            for (int i = 0; (i < indices.Length); i = (i + 1))
             {
-                this.OpenAccessEnhancedProvideField(a[i]);
+                this.OpenAccessEnhancedProvideField(indices[i]);
             }
         }
         
@@ -568,16 +568,16 @@ namespace NorthwindOpenAccessModel
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(global::Telerik.OpenAccess.IObjectId a)
+        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(global::Telerik.OpenAccess.IObjectId oid)
         {
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId a)
+        public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId oid)
         {
-            global::Telerik.OpenAccess.ObjectId b = ((global::Telerik.OpenAccess.ObjectId)(a));
-            this._orderID = ((int)(b[0]));
-            this._productID = ((int)(b[1]));
+            global::Telerik.OpenAccess.ObjectId key = ((global::Telerik.OpenAccess.ObjectId)(oid));
+            this._orderID = ((int)(key[0]));
+            this._productID = ((int)(key[1]));
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -589,28 +589,28 @@ namespace NorthwindOpenAccessModel
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string a)
+        public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string key)
         {
-            return new global::Telerik.OpenAccess.ObjectId(a, typeof(global::NorthwindOpenAccessModel.OrderDetail));
+            return new global::Telerik.OpenAccess.ObjectId(key, typeof(global::NorthwindOpenAccessModel.OrderDetail));
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager a, global::Telerik.OpenAccess.IObjectId b)
+        public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm, global::Telerik.OpenAccess.IObjectId oid)
         {
-            global::NorthwindOpenAccessModel.OrderDetail c = new global::NorthwindOpenAccessModel.OrderDetail();
-            c.OpenAccessEnhancedReplaceStateManager(a);
-            c.OpenAccessEnhancedReplaceFlags();
-            c.OpenAccessEnhancedCopyKeyFieldsFromObjectId(b);
-            return c;
+            global::NorthwindOpenAccessModel.OrderDetail result = new global::NorthwindOpenAccessModel.OrderDetail();
+            result.OpenAccessEnhancedReplaceStateManager(sm);
+            result.OpenAccessEnhancedReplaceFlags();
+            result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
+            return result;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager a)
+        public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm)
         {
-            global::NorthwindOpenAccessModel.OrderDetail b = new global::NorthwindOpenAccessModel.OrderDetail();
-            b.OpenAccessEnhancedReplaceStateManager(a);
-            b.OpenAccessEnhancedReplaceFlags();
-            return b;
+            global::NorthwindOpenAccessModel.OrderDetail result = new global::NorthwindOpenAccessModel.OrderDetail();
+            result.OpenAccessEnhancedReplaceStateManager(sm);
+            result.OpenAccessEnhancedReplaceFlags();
+            return result;
         }
     }
 }
