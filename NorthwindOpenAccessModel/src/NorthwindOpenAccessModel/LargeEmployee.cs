@@ -294,7 +294,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._address)));
+                        return sm.GetStringField(instance, slot2, instance._address);
                     }
                 }
             }
@@ -350,7 +350,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._city)));
+                        return sm.GetStringField(instance, slot2, instance._city);
                     }
                 }
             }
@@ -378,7 +378,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._country)));
+                        return sm.GetStringField(instance, slot2, instance._country);
                     }
                 }
             }
@@ -422,7 +422,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._extension)));
+                        return sm.GetStringField(instance, slot2, instance._extension);
                     }
                 }
             }
@@ -450,7 +450,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._firstName)));
+                        return sm.GetStringField(instance, slot2, instance._firstName);
                     }
                 }
             }
@@ -506,7 +506,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._homePhone)));
+                        return sm.GetStringField(instance, slot2, instance._homePhone);
                     }
                 }
             }
@@ -534,7 +534,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._lastName)));
+                        return sm.GetStringField(instance, slot2, instance._lastName);
                     }
                 }
             }
@@ -562,7 +562,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._notes)));
+                        return sm.GetStringField(instance, slot2, instance._notes);
                     }
                 }
             }
@@ -614,7 +614,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._photoPath)));
+                        return sm.GetStringField(instance, slot2, instance._photoPath);
                     }
                 }
             }
@@ -642,7 +642,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._postalCode)));
+                        return sm.GetStringField(instance, slot2, instance._postalCode);
                     }
                 }
             }
@@ -670,7 +670,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._region)));
+                        return sm.GetStringField(instance, slot2, instance._region);
                     }
                 }
             }
@@ -726,7 +726,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._title)));
+                        return sm.GetStringField(instance, slot2, instance._title);
                     }
                 }
             }
@@ -754,7 +754,7 @@ namespace NorthwindOpenAccessModel {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
                     if ((sm.IsLoaded(instance, slot2) == false)) {
-                        return ((string)(sm.GetStringField(instance, slot2, instance._titleOfCourtesy)));
+                        return sm.GetStringField(instance, slot2, instance._titleOfCourtesy);
                     }
                 }
             }

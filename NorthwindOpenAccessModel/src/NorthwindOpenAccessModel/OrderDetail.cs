@@ -439,25 +439,25 @@ namespace NorthwindOpenAccessModel
             int slot = (index - global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
             switch (slot)
             {
-                case (int)(0):
+                case 0:
                     this._discount = this.OpenAccessEnhancedStateManager.ReplacingField<float>(this, index);
                     return;
-                case (int)(1):
+                case 1:
                     this._order = ((global::NorthwindOpenAccessModel.Order)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, index)));
                     return;
-                case (int)(2):
+                case 2:
                     this._orderID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, index);
                     return;
-                case (int)(3):
+                case 3:
                     this._product = ((global::NorthwindOpenAccessModel.Product)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, index)));
                     return;
-                case (int)(4):
+                case 4:
                     this._productID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, index);
                     return;
-                case (int)(5):
+                case 5:
                     this._quantity = this.OpenAccessEnhancedStateManager.ReplacingField<short>(this, index);
                     return;
-                case (int)(6):
+                case 6:
                     this._unitPrice = this.OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, index);
                     return;
                 default:
@@ -471,25 +471,25 @@ namespace NorthwindOpenAccessModel
             int slot = (index - global::NorthwindOpenAccessModel.OrderDetail.OpenAccessEnhancedInheritedFieldCount);
             switch (slot)
             {
-                case (int)(0):
+                case 0:
                     this.OpenAccessEnhancedStateManager.ProvidedField<float>(this, index, this._discount);
                     return;
-                case (int)(1):
+                case 1:
                     this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, index, this._order);
                     return;
-                case (int)(2):
+                case 2:
                     this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, index, this._orderID);
                     return;
-                case (int)(3):
+                case 3:
                     this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, index, this._product);
                     return;
-                case (int)(4):
+                case 4:
                     this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, index, this._productID);
                     return;
-                case (int)(5):
+                case 5:
                     this.OpenAccessEnhancedStateManager.ProvidedField<short>(this, index, this._quantity);
                     return;
-                case (int)(6):
+                case 6:
                     this.OpenAccessEnhancedStateManager.ProvidedField<decimal>(this, index, this._unitPrice);
                     return;
                 default:

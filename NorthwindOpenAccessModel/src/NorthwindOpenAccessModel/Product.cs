@@ -20,7 +20,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((int)(OpenAccessEnhancedGet_productID(this)));
+                return OpenAccessEnhancedGet_productID(this);
             }
             set
             {
@@ -33,7 +33,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((string)(OpenAccessEnhancedGet_productName(this)));
+                return OpenAccessEnhancedGet_productName(this);
             }
             set
             {
@@ -46,7 +46,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Nullable<int>)(OpenAccessEnhancedGet_supplierID(this)));
+                return OpenAccessEnhancedGet_supplierID(this);
             }
             set
             {
@@ -59,7 +59,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Nullable<int>)(OpenAccessEnhancedGet_categoryID(this)));
+                return OpenAccessEnhancedGet_categoryID(this);
             }
             set
             {
@@ -72,7 +72,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((string)(OpenAccessEnhancedGet_quantityPerUnit(this)));
+                return OpenAccessEnhancedGet_quantityPerUnit(this);
             }
             set
             {
@@ -85,7 +85,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Nullable<decimal>)(OpenAccessEnhancedGet_unitPrice(this)));
+                return OpenAccessEnhancedGet_unitPrice(this);
             }
             set
             {
@@ -98,7 +98,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Nullable<short>)(OpenAccessEnhancedGet_unitsInStock(this)));
+                return OpenAccessEnhancedGet_unitsInStock(this);
             }
             set
             {
@@ -111,7 +111,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Nullable<short>)(OpenAccessEnhancedGet_unitsOnOrder(this)));
+                return OpenAccessEnhancedGet_unitsOnOrder(this);
             }
             set
             {
@@ -124,7 +124,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Nullable<short>)(OpenAccessEnhancedGet_reorderLevel(this)));
+                return OpenAccessEnhancedGet_reorderLevel(this);
             }
             set
             {
@@ -137,7 +137,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((bool)(OpenAccessEnhancedGet_discontinued(this)));
+                return OpenAccessEnhancedGet_discontinued(this);
             }
             set
             {
@@ -150,7 +150,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((NorthwindOpenAccessModel.Category)(OpenAccessEnhancedGet_category(this)));
+                return OpenAccessEnhancedGet_category(this);
             }
             set
             {
@@ -163,7 +163,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((NorthwindOpenAccessModel.Supplier)(OpenAccessEnhancedGet_supplier(this)));
+                return OpenAccessEnhancedGet_supplier(this);
             }
             set
             {
@@ -176,7 +176,7 @@ namespace NorthwindOpenAccessModel
         {
             get
             {
-                return ((System.Collections.Generic.IList<NorthwindOpenAccessModel.OrderDetail>)(OpenAccessEnhancedGet_orderDetails(this)));
+                return OpenAccessEnhancedGet_orderDetails(this);
             }
         }
         
