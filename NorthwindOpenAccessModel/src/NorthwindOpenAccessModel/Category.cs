@@ -406,7 +406,7 @@ namespace NorthwindOpenAccessModel
 		static Category()
 		{
 			OpenAccessEnhancedSlotCount = 5;
-			PersistentClassesRegistry.RegistryFieldInfo[] fields = new PersistentClassesRegistry.RegistryFieldInfo[5];
+			PersistentClassesRegistry.RegistryFieldInfo[] fields = new PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			fields[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Category).GetField("_categoryID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), true, false, false, "CategoryID");
 			fields[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Category).GetField("_categoryName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "CategoryName");
 			fields[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Category).GetField("_description", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Description");
@@ -421,7 +421,7 @@ namespace NorthwindOpenAccessModel
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 5 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]

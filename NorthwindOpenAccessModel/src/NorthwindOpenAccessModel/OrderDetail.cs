@@ -548,7 +548,7 @@ namespace NorthwindOpenAccessModel
             global::System.Type idClass;
             global::System.Type lidClass;
             OpenAccessEnhancedSlotCount = 7;
-            fieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[7];
+            fieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             fieldInfos[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::NorthwindOpenAccessModel.OrderDetail).GetField("_discount", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, true, false, "Discount");
             fieldInfos[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::NorthwindOpenAccessModel.OrderDetail).GetField("_order", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, false, false, "Order");
             fieldInfos[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::NorthwindOpenAccessModel.OrderDetail).GetField("_orderID", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), true, false, false, "OrderID");
@@ -564,7 +564,7 @@ namespace NorthwindOpenAccessModel
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return OpenAccessEnhancedInheritedFieldCount + 7;
+            return OpenAccessEnhancedInheritedFieldCount + OpenAccessEnhancedSlotCount;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

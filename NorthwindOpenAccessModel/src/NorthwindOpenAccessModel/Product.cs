@@ -833,7 +833,7 @@ namespace NorthwindOpenAccessModel
         static Product()
         {
             OpenAccessEnhancedSlotCount = 13;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldRegistry = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[13];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldRegistry = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             fieldRegistry[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(NorthwindOpenAccessModel.Product).GetField("_category", (BindingFlags.NonPublic | BindingFlags.Instance)), false, false, false, "Category");
             fieldRegistry[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(NorthwindOpenAccessModel.Product).GetField("_categoryID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "CategoryID");
             fieldRegistry[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(NorthwindOpenAccessModel.Product).GetField("_discontinued", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "Discontinued");
@@ -853,7 +853,7 @@ namespace NorthwindOpenAccessModel
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return (13 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
