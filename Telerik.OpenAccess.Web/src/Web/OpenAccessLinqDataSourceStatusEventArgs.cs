@@ -33,7 +33,6 @@ namespace Telerik.OpenAccess.Web {
         /// <param name="result">The value(s) resulting from the operation.</param>
         /// <param name="totalRowCount">The total row count when paging is performed on the data source.</param>
         public OpenAccessLinqDataSourceStatusEventArgs(object result, int totalRowCount) {
-            this.totalRowCount = -1;
             this.result = result;
             this.totalRowCount = totalRowCount;
         }

@@ -438,7 +438,7 @@ namespace Telerik.OpenAccess.Web
         /// <returns>The selected data, or null if nothing was selected.</returns>
         protected override IEnumerable ExecuteSelect(DataSourceSelectArguments arguments)
         {
-            // Clear orginal values as we always will execute
+            // Clear original values as we always will execute
             ClearOriginalValues();
 
             var context = CreateQueryContext(arguments);
@@ -639,7 +639,7 @@ namespace Telerik.OpenAccess.Web
                 var eventArgs = new OpenAccessLinqDataSourceContextEventArgs(operation);
                 OnContextCreating(eventArgs);
 
-                // The user my have overridden the creation of the ContextCreating Event or set the Context manual via ObjectDataSource
+                // The user may have overridden the creation of the ContextCreating Event or set the Context manual via ObjectDataSource
                 contextData = new ContextDataSourceContextData(eventArgs.ObjectInstance);
 
                 Type contextType = null;
@@ -685,8 +685,8 @@ namespace Telerik.OpenAccess.Web
                 }
             }
             finally {
-                // this makes sure that OnContextCreated is always raised once for each context reglardless
-                // if this.OnContextCreating or CreateContext worked or thrown exception
+                // this makes sure that OnContextCreated is always raised once for each context regardless
+                // if this.OnContextCreating or CreateContext worked or threw an exception
                 if (!contextCreated) {
                     object contextCreatedInstance = (contextData == null) ? null : contextData.Context;
                     var eventArgs = new OpenAccessLinqDataSourceStatusEventArgs(contextCreatedInstance);
@@ -1039,10 +1039,10 @@ namespace Telerik.OpenAccess.Web
                 // Find the table with this type
                 endpointName = Utils.GetEndPointForClassFullName(contextType, this.EntityType);
             }
-            return GetMethodInfoForEndpoint(contextType, endpointName);
+            return GetMemberInfoForEndpoint(contextType, endpointName);
         }
 
-		private static MemberInfo GetMethodInfoForEndpoint(Type contextType, string endPointName)
+		private static MemberInfo GetMemberInfoForEndpoint(Type contextType, string endPointName)
 		{
 			// Get all public instance/static fields and properties
 			MemberInfo[] members;
