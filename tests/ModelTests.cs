@@ -61,9 +61,9 @@ namespace Backend.Tests
         [Fact]
         public void SaveNumbersAZeroIntegerIdentityAndRefusesADuplicateWholly()
         {
-            Assert.Equal(1, SaveCategory("M2", "Beverages").CategoryID);
-            Assert.Equal(2, SaveCategory("M2", "Condiments").CategoryID);
-            using (var model = new NorthwindEntitiesModel("M2"))
+            Assert.Equal(1, SaveCategory("model-save", "Beverages").CategoryID);
+            Assert.Equal(2, SaveCategory("model-save", "Condiments").CategoryID);
+            using (var model = new NorthwindEntitiesModel("model-save"))
             {
                 model.Add(new Category { CategoryID = 7, CategoryName = "Produce" });
                 model.Add(new Category { CategoryID = 2, CategoryName = "Seafood" });
@@ -73,7 +73,7 @@ namespace Backend.Tests
                 model.Add(new Customer { CustomerID = "ALFKI" });
                 Assert.Throws<ConstraintException>(() => model.SaveChanges());
             }
-            using (var model = new NorthwindEntitiesModel("M2"))
+            using (var model = new NorthwindEntitiesModel("model-save"))
             {
                 Assert.Equal(new[] { "Beverages", "Condiments" }, model.Categories.OrderBy(c => c.CategoryID).Select(c => c.CategoryName));
                 Assert.Empty(model.Customers);
@@ -83,13 +83,13 @@ namespace Backend.Tests
         [Fact]
         public void ChangesAreSavedWithANewVersionOrPutBackByClearChanges()
         {
-            SaveCategory("M3", "Beverages");
-            using (var model = new NorthwindEntitiesModel("M3"))
+            SaveCategory("model-change", "Beverages");
+            using (var model = new NorthwindEntitiesModel("model-change"))
             {
                 model.Categories.Single().CategoryName = "Unsaved";
             }
             ObjectKey firstVersion;
-            using (var model = new NorthwindEntitiesModel("M3"))
+            using (var model = new NorthwindEntitiesModel("model-change"))
             {
                 Category category = model.Categories.Single();
                 Assert.Equal("Beverages", category.CategoryName);
@@ -104,7 +104,7 @@ namespace Backend.Tests
                 model.SaveChanges();
                 Assert.NotEqual(Text(firstVersion), Text(ObjectKey.CreateWithVersion(category)));
             }
-            using (var model = new NorthwindEntitiesModel("M3"))
+            using (var model = new NorthwindEntitiesModel("model-change"))
             {
                 Assert.Equal("Drinks", model.Categories.Single().CategoryName);
                 Assert.Throws<DBConcurrencyException>(() => model.GetObjectByKey(firstVersion));
@@ -114,15 +114,15 @@ namespace Backend.Tests
         [Fact]
         public void DeletedObjectsAreGoneOnceSaved()
         {
-            SaveCategory("M4", "Beverages");
-            SaveCategory("M4", "Condiments");
-            using (var model = new NorthwindEntitiesModel("M4"))
+            SaveCategory("model-delete", "Beverages");
+            SaveCategory("model-delete", "Condiments");
+            using (var model = new NorthwindEntitiesModel("model-delete"))
             {
                 model.Delete(model.Categories.Single(c => c.CategoryName == "Beverages"));
                 Assert.Equal(2, model.Categories.Count());
                 model.SaveChanges();
             }
-            using (var model = new NorthwindEntitiesModel("M4"))
+            using (var model = new NorthwindEntitiesModel("model-delete"))
             {
                 Assert.Equal("Condiments", model.Categories.Single().CategoryName);
             }
@@ -131,12 +131,12 @@ namespace Backend.Tests
         [Fact]
         public void GetObjectByKeyFindsTypedAndStringKeysAndRefusesAKeyThatMatchesNothing()
         {
-            using (var model = new NorthwindEntitiesModel("M5"))
+            using (var model = new NorthwindEntitiesModel("model-key"))
             {
                 model.Add(new OrderDetail { OrderID = 10248, ProductID = 11, Quantity = 12 });
                 model.SaveChanges();
             }
-            using (var model = new NorthwindEntitiesModel("M5"))
+            using (var model = new NorthwindEntitiesModel("model-key"))
             {
                 var typed = new ObjectKey("OrderDetail", new[] { new ObjectKeyMember("ProductID", 11), new ObjectKeyMember("OrderID", 10248) });
                 Assert.Equal(12, model.GetObjectByKey<OrderDetail>(typed).Quantity);
@@ -153,7 +153,7 @@ namespace Backend.Tests
         [Fact]
         public void TheUnitOfWorkInterfacesReachTheSameContext()
         {
-            INorthwindEntitiesModelUnitOfWork unitOfWork = new NorthwindEntitiesModel("M6");
+            INorthwindEntitiesModelUnitOfWork unitOfWork = new NorthwindEntitiesModel("model-unit-of-work");
             IUnitOfWork plain = unitOfWork;
             plain.Add(new Shipper { CompanyName = "United Package" });
             plain.SaveChanges();
@@ -164,7 +164,7 @@ namespace Backend.Tests
             Assert.Same(shipper, plain.GetObjectByKey<Shipper>(ObjectKey.Create(shipper)));
             plain.Delete(shipper);
             plain.SaveChanges();
-            Assert.Empty(new NorthwindEntitiesModel("M6").Shippers);
+            Assert.Empty(new NorthwindEntitiesModel("model-unit-of-work").Shippers);
         }
 
         private static string Text(ObjectKey key)

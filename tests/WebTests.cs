@@ -80,12 +80,12 @@ namespace Backend.Tests
         [Fact]
         public void SelectsTheResourceSetOrTheSetOfTheEntityType()
         {
-            Seed("W1", "Beverages", "Condiments");
-            OpenAccessLinqDataSource source = Source("W1");
+            Seed("web-select", "Beverages", "Condiments");
+            OpenAccessLinqDataSource source = Source("web-select");
             Assert.Equal(new[] { "Beverages", "Condiments" }, Names(View(source).Select(DataSourceSelectArguments.Empty)));
 
             var byType = new OpenAccessLinqDataSource { EntityTypeName = typeof(Category).AssemblyQualifiedName };
-            byType.ContextCreating += (sender, e) => e.ObjectInstance = new NorthwindEntitiesModel("W1");
+            byType.ContextCreating += (sender, e) => e.ObjectInstance = new NorthwindEntitiesModel("web-select");
             Assert.Equal(2, View(byType).Select(DataSourceSelectArguments.Empty).Cast<Category>().Count());
         }
 
@@ -98,7 +98,7 @@ namespace Backend.Tests
             var unknown = new OpenAccessLinqDataSource { ID = "Unknown", ContextTypeName = "Nowhere.Model", ResourceSetName = "Categories" };
             Assert.Contains("Could not find the type specified in the ContextTypeName",
                 Assert.Throws<InvalidOperationException>(() => View(unknown).Select(DataSourceSelectArguments.Empty)).Message);
-            OpenAccessLinqDataSource noSet = Source("W1-errors");
+            OpenAccessLinqDataSource noSet = Source("web-select-errors");
             noSet.ResourceSetName = "Beverages";
             Assert.Contains("Could not find a property called 'Beverages'",
                 Assert.Throws<InvalidOperationException>(() => View(noSet).Select(DataSourceSelectArguments.Empty)).Message);
@@ -107,8 +107,8 @@ namespace Backend.Tests
         [Fact]
         public void FiltersOrdersSortsAndPagesWithTheTotalRowCount()
         {
-            Seed("W2", "Beverages", "Condiments", "Confections", "Dairy", "Grains");
-            OpenAccessLinqDataSource source = Source("W2");
+            Seed("web-query", "Beverages", "Condiments", "Confections", "Dairy", "Grains");
+            OpenAccessLinqDataSource source = Source("web-query");
             source.Where = "CategoryID > @First";
             source.WhereParameters.Add("First", TypeCode.Int32, "1");
             source.OrderBy = "CategoryName desc";
@@ -128,8 +128,8 @@ namespace Backend.Tests
         [Fact]
         public void GeneratesWhereAndOrderByClausesFromTheirParameters()
         {
-            Seed("W2-auto", "Beverages", "Condiments", "Confections");
-            OpenAccessLinqDataSource source = Source("W2-auto");
+            Seed("web-clauses", "Beverages", "Condiments", "Confections");
+            OpenAccessLinqDataSource source = Source("web-clauses");
             source.AutoGenerateWhereClause = true;
             source.WhereParameters.Add("Description", "condiments");
             source.WhereParameters.Add(new Parameter("CategoryName") { DefaultValue = null });
@@ -144,14 +144,14 @@ namespace Backend.Tests
         [Fact]
         public void GroupsOrdersTheGroupsAndProjects()
         {
-            using (var model = new NorthwindEntitiesModel("W2-group"))
+            using (var model = new NorthwindEntitiesModel("web-group"))
             {
                 model.Add(new Product { ProductName = "Chai", CategoryID = 1 });
                 model.Add(new Product { ProductName = "Chang", CategoryID = 1 });
                 model.Add(new Product { ProductName = "Aniseed Syrup", CategoryID = 2 });
                 model.SaveChanges();
             }
-            OpenAccessLinqDataSource source = Source("W2-group");
+            OpenAccessLinqDataSource source = Source("web-group");
             source.ResourceSetName = "Products";
             source.GroupBy = "CategoryID";
             source.OrderGroupsBy = "Key desc";
@@ -168,14 +168,14 @@ namespace Backend.Tests
         [Fact]
         public void InsertsTheValuesAsANewEntityRaisingItsEvents()
         {
-            OpenAccessLinqDataSource source = Source("W3");
+            OpenAccessLinqDataSource source = Source("web-insert");
             source.EnableInsert = true;
             source.InsertParameters.Add("Description", "seaweed and fish");
             object inserted = null;
             source.Inserted += (sender, e) => inserted = e.Result;
             Assert.Equal(1, source.Insert(Values("CategoryName", "Seafood")));
             Assert.Equal(1, ((Category)inserted).CategoryID);
-            using (var model = new NorthwindEntitiesModel("W3"))
+            using (var model = new NorthwindEntitiesModel("web-insert"))
                 Assert.Equal("seaweed and fish", model.Categories.Single().Description);
 
             source.Inserting += (sender, e) => e.Cancel = ((Category)e.NewObject).CategoryName == "Produce";
@@ -183,13 +183,13 @@ namespace Backend.Tests
             Assert.Throws<ConstraintException>(() => source.Insert(Values("CategoryID", 1, "CategoryName", "Fish")));
             source.Inserted += (sender, e) => e.ExceptionHandled = e.Exception is ConstraintException;
             Assert.Equal(-1, source.Insert(Values("CategoryID", 1, "CategoryName", "Fish")));
-            Assert.Equal(new[] { "Seafood" }, Saved("W3"));
+            Assert.Equal(new[] { "Seafood" }, Saved("web-insert"));
         }
 
         [Fact]
         public void AValidationErrorGoesToInsertingAndIsThrownUnlessHandled()
         {
-            OpenAccessLinqDataSource source = Source("W3-invalid");
+            OpenAccessLinqDataSource source = Source("web-insert-invalid");
             source.EnableInsert = true;
             var exceptions = new List<Exception>();
             ((IDynamicDataSource)source).Exception += (sender, e) => exceptions.Add(e.Exception);
@@ -199,13 +199,13 @@ namespace Backend.Tests
 
             source.Inserting += (sender, e) => e.ExceptionHandled = e.Exception != null;
             Assert.Equal(-1, source.Insert(Values("CategoryName", "Seafood", "Nothing", "at all")));
-            Assert.Empty(Saved("W3-invalid"));
+            Assert.Empty(Saved("web-insert-invalid"));
         }
 
         [Fact]
         public void EditingIsRefusedUnlessEnabledAndWithoutGroupingOrValues()
         {
-            OpenAccessLinqDataSource source = Source("W3-refused");
+            OpenAccessLinqDataSource source = Source("web-edit-refused");
             Assert.Throws<NotSupportedException>(() => source.Insert(Values("CategoryName", "Seafood")));
             Assert.Throws<NotSupportedException>(() => source.Update(Values("CategoryID", 1), Values("CategoryName", "Seafood"), null));
             Assert.Throws<NotSupportedException>(() => source.Delete(Values("CategoryID", 1), null));
@@ -218,8 +218,8 @@ namespace Backend.Tests
         [Fact]
         public void UpdatesTheEntityFoundByTheKeyStoredAtSelectTime()
         {
-            Seed("W4", "Beverages", "Condiments");
-            OpenAccessLinqDataSource source = Source("W4");
+            Seed("web-update", "Beverages", "Condiments");
+            OpenAccessLinqDataSource source = Source("web-update");
             source.EnableUpdate = true;
             var events = new List<string>();
             source.Updating += (sender, e) => events.Add(((Category)e.OriginalObject).CategoryName + " to " + ((Category)e.NewObject).CategoryName);
@@ -227,12 +227,12 @@ namespace Backend.Tests
             View(source).Select(DataSourceSelectArguments.Empty);
             Assert.Equal(1, source.Update(Values("CategoryID", 2), Values("CategoryName", "Sauces"), null));
             Assert.Equal(new[] { "Condiments to Sauces", "Updated Sauces" }, events);
-            Assert.Equal(new[] { "Beverages", "Sauces" }, Saved("W4"));
-            using (var model = new NorthwindEntitiesModel("W4"))
+            Assert.Equal(new[] { "Beverages", "Sauces" }, Saved("web-update"));
+            using (var model = new NorthwindEntitiesModel("web-update"))
                 Assert.Equal("condiments", model.Categories.Single(c => c.CategoryID == 2).Description);
 
             View(source).Select(DataSourceSelectArguments.Empty);
-            using (var model = new NorthwindEntitiesModel("W4"))
+            using (var model = new NorthwindEntitiesModel("web-update"))
             {
                 model.Categories.First().Description = "changed meanwhile";
                 model.SaveChanges();
@@ -243,8 +243,8 @@ namespace Backend.Tests
         [Fact]
         public void DeletesTheEntityRaisingItsEvents()
         {
-            Seed("W5", "Beverages", "Condiments");
-            OpenAccessLinqDataSource source = Source("W5");
+            Seed("web-delete", "Beverages", "Condiments");
+            OpenAccessLinqDataSource source = Source("web-delete");
             source.EnableDelete = true;
             var events = new List<string>();
             source.Deleting += (sender, e) => events.Add("Deleting " + ((Category)e.OriginalObject).CategoryName);
@@ -252,7 +252,7 @@ namespace Backend.Tests
             View(source).Select(DataSourceSelectArguments.Empty);
             Assert.Equal(1, source.Delete(Values("CategoryID", 1), null));
             Assert.Equal(new[] { "Deleting Beverages", "Deleted Beverages" }, events);
-            Assert.Equal(new[] { "Condiments" }, Saved("W5"));
+            Assert.Equal(new[] { "Condiments" }, Saved("web-delete"));
         }
 
         [Fact]
@@ -261,7 +261,7 @@ namespace Backend.Tests
             var source = new OpenAccessLinqDataSource { ResourceSetName = "Categories", EnableInsert = true };
             var contexts = new List<PageModel>();
             object created = null;
-            source.ContextCreating += (sender, e) => { contexts.Add(new PageModel("W6")); e.ObjectInstance = contexts.Last(); };
+            source.ContextCreating += (sender, e) => { contexts.Add(new PageModel("web-context")); e.ObjectInstance = contexts.Last(); };
             source.ContextCreated += (sender, e) => created = e.Result;
             source.Insert(Values("CategoryName", "Beverages"));
             Assert.Same(contexts[0], created);
@@ -270,26 +270,26 @@ namespace Backend.Tests
             source.ContextDisposing += (sender, e) => e.Cancel = true;
             source.Insert(Values("CategoryName", "Condiments"));
             Assert.False(contexts[1].Disposed);
-            Assert.Equal(new[] { "Beverages", "Condiments" }, Saved("W6"));
+            Assert.Equal(new[] { "Beverages", "Condiments" }, Saved("web-context"));
         }
 
         [Fact]
         public void SelectingMayGiveTheResultOrCancelAndExceptionsReachTheEvents()
         {
-            Seed("W7", "Beverages", "Condiments");
-            OpenAccessLinqDataSource source = Source("W7");
+            Seed("web-selecting", "Beverages", "Condiments");
+            OpenAccessLinqDataSource source = Source("web-selecting");
             source.Where = "CategoryName.StartsWith(\"C\")";
             source.Selecting += (sender, e) => e.Result = new[] { new Category { CategoryName = "Cheeses" }, new Category { CategoryName = "Breads" } };
             Assert.Equal(new[] { "Cheeses" }, Names(View(source).Select(DataSourceSelectArguments.Empty)));
 
-            OpenAccessLinqDataSource cancelled = Source("W7");
+            OpenAccessLinqDataSource cancelled = Source("web-selecting");
             bool cancel = false;
             cancelled.Selecting += (sender, e) => e.Cancel = cancel;
             Assert.Equal(2, View(cancelled).Select(DataSourceSelectArguments.Empty).Cast<Category>().Count());
             cancel = true;
             Assert.Null(View(cancelled).Select(DataSourceSelectArguments.Empty));
 
-            OpenAccessLinqDataSource failing = Source("W7");
+            OpenAccessLinqDataSource failing = Source("web-selecting");
             failing.Where = "NoSuchColumn == 1";
             Exception selected = null, dynamicData = null;
             failing.Selected += (sender, e) => selected = e.Exception;
@@ -314,8 +314,8 @@ namespace Backend.Tests
         [Fact]
         public void ParametersAndStoredKeysSurviveAPostback()
         {
-            Seed("W8", "Beverages", "Condiments");
-            PostbackSource first = Source<PostbackSource>("W8");
+            Seed("web-view-state", "Beverages", "Condiments");
+            PostbackSource first = Source<PostbackSource>("web-view-state");
             first.EnableUpdate = true;
             first.Track();
             first.WhereParameters.Add("Name", "Condiments");
@@ -323,14 +323,14 @@ namespace Backend.Tests
             View(first).Select(DataSourceSelectArguments.Empty);
             object state = first.SaveState();
 
-            PostbackSource second = Source<PostbackSource>("W8");
+            PostbackSource second = Source<PostbackSource>("web-view-state");
             second.EnableUpdate = true;
             second.Where = "CategoryName == @Name";
             second.Track();
             second.LoadState(state);
             Assert.Equal("Condiments", second.WhereParameters["Name"].DefaultValue);
             Assert.Equal(1, second.Update(Values("CategoryID", 2), Values("CategoryName", "Sauces"), null));
-            Assert.Equal(new[] { "Beverages", "Sauces" }, Saved("W8"));
+            Assert.Equal(new[] { "Beverages", "Sauces" }, Saved("web-view-state"));
             Assert.Contains("No version information", Assert.Throws<ArgumentOutOfRangeException>(
                 () => second.Update(Values("CategoryID", 1), Values("CategoryName", "Drinks"), null)).Message);
         }
